@@ -1,4 +1,3 @@
-using System;
 using System.Globalization;
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
@@ -23,8 +22,8 @@ namespace Zalvotia.Ics.GasConsumption.Tests
             using var application = AbpApplicationFactory.Create<GasConsumptionApplicationContractsModule>();
             application.Initialize();
 
-            var modules = application.ServiceProvider.GetRequiredService<IModuleContainer>().Modules.Select(m => m.Type).ToList();
-            Assert.Subset(modules.ToHashSet(), new[]
+            var modules = application.ServiceProvider.GetRequiredService<IModuleContainer>().Modules.Select(m => m.Type).ToHashSet();
+            Assert.Subset(modules, new[]
             {
                 typeof(GasConsumptionApplicationContractsModule),
                 typeof(GasConsumptionDomainSharedModule),
